@@ -1,6 +1,6 @@
 #!/bin/bash
 # Builds the program, then runs it under mono with an answer on standard input.
-cd "$(dirname "$0")/.." && dotnet build -v q >/dev/null || exit 1
+cd "$(dirname "$0")/.." && dotnet build -v q -clp:ErrorsOnly || exit 1
 pass=0 fail=0
 check() {
 	out=$(printf '%s\n' "$2" | env -u LANG mono bin/Debug/net48/Program.exe)
