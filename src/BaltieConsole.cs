@@ -40,11 +40,11 @@ namespace BaltieProject {
 			// Main catches and prints.
 			int n = Convert.ToInt32(Console.ReadLine());
 
-			int soucet = 0;
+			long soucet = 0;
 
-			// Empty or negative n skips the loop and prints 0. The sum is n(n+1)/2 in unchecked
-			// int, so n = 65535 gives 2147450880 but 65536 wraps.
-			for(int i = 1; i <= n; i++) {
+			// Empty or negative n skips the loop and prints 0. The sum is n(n+1)/2 in long, which
+			// holds it for every int n.
+			for(long i = 1; i <= n; i++) {
 				soucet += i;
 			}
 			
